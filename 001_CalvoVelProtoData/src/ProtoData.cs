@@ -1,4 +1,4 @@
-namespace CalvoVel.ProtoData
+namespace ProtoData
 {
   using ProtoBuf;
   using System;
@@ -258,6 +258,10 @@ namespace CalvoVel.ProtoData
     [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"CustomAvatar", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string CustomAvatar { get; set; }
   }
+}
+namespace CalvoVel.ProtoData
+{
+  using ProtoBuf;
   
   /// <summary>
   /// Implements IExtensible so that fields this class does not declare are kept in extensionObject
@@ -374,6 +378,10 @@ namespace CalvoVel.ProtoData
     public global::ProtoBuf.IExtension GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
+}
+namespace ProtoData
+{
+  using ProtoBuf;
   
   [ProtoContract(Name=@"ChangeNameRequest")]
   [global::System.Serializable]
