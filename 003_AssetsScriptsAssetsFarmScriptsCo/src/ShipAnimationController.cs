@@ -19,10 +19,12 @@ namespace Assets.Farm.Scripts.Controller
 
         public void SetSail()
         {
+            _animator.SetTrigger("SetSail");
         }
 
         public void ComeBack()
         {
+            _animator.SetTrigger("ComeBack");
         }
     }
 }
