@@ -36,7 +36,8 @@ namespace Tests
         [Fact]
         public void ExcelSheetReadsCellsByHeaderAndIndex()
         {
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            // A machine whose culture writes 2,5 still reads the sheet's 2.5.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             var row = Book().Sheets["Items"].Rows[0];
 
             Assert.Equal("Sword", row.GetString("NAME"));

@@ -2,6 +2,7 @@ namespace TORDANO.Utilities
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
 
     public class ExcelRow
@@ -72,9 +73,8 @@ namespace TORDANO.Utilities
                 throw new Exception(string.Format("ExcelRow.GetFloat() index out of range,sheet={0}, row={1}, column={2}", Sheet.Name, _rowIndex, index));
             }
             float result;
-            // float.TryParse uses the current culture, so whether "1.5" or "1,5" parses depends on
-            // the machine.
-            if (float.TryParse(Values[index], out result))
+            // Parsed with the invariant culture, so "1.5" reads as 1.5 on every machine.
+            if (float.TryParse(Values[index], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result))
             {
                 return result;
             }
